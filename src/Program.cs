@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 
 namespace CalcDays
@@ -14,10 +15,8 @@ namespace CalcDays
                     Console.WriteLine("Please enter your birthdate (mm/dd/yyyy)");
                     String datestring = Console.ReadLine();
                     DateTime currentdate = DateTime.Now;
-                    // Parse follows the current culture, so mm/dd order holds only where that
-                    // culture reads it so; bad or empty input throws FormatException, caught
-                    // below.
-                    DateTime birthdate = DateTime.Parse(datestring);
+                    // Bad or empty input throws FormatException, caught below.
+                    DateTime birthdate = DateTime.Parse(datestring, CultureInfo.InvariantCulture);
 
                     TimeSpan ts = DateTime.Now.Subtract(birthdate);
                     // Fractional, since Now carries the time of day; six hours past midnight adds
